@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Data;
+
+namespace domain {
+    public class Result {
+        
+        #region PROPERTY
+        private string _title;
+        private string _description;
+        private long _elapsed_time;
+        private List<DataTable> _datatable;
+        #endregion
+		
+        #region GETTERS AND SETTERS
+        public string Title {get => _title; set => _title = value;}
+        public string Description {get => _description; set => _description = value;}
+        public long Elapsed_time {get => _elapsed_time; set => _elapsed_time = value;}
+        public List<DataTable> Datatable {get => _datatable; set => _datatable = value;}
+        #endregion
+        
+        //Construtor
+        public Result() {
+            _datatable = new List<DataTable>();
+        }		
+    }
+}
