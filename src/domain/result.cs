@@ -8,19 +8,19 @@ namespace domain {
         private string _title;
         private string _description;
         private long _elapsed_time;
-        private List<DataTable> _datatable;
+        private List<DataTable> _datatables;
         #endregion
 		
         #region GETTERS AND SETTERS
         public string Title {get => _title; set => _title = value;}
         public string Description {get => _description; set => _description = value;}
         public long Elapsed_time {get => _elapsed_time; set => _elapsed_time = value;}
-        public List<DataTable> Datatable {get => _datatable; set => _datatable = value;}
+        public List<DataTable> Datatable {get => _datatables; set => _datatables = value;}
         #endregion
         
         //Construtor
         public Result() {
-            _datatable = new List<DataTable>();
+            _datatables = new List<DataTable>();
         }		
     }
 }
