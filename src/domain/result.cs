@@ -7,14 +7,14 @@ namespace domain {
         #region PROPERTY
         private string _title;
         private string _description;
-        private long _elapsed_time;
+        private long _elapsedTime;
         private List<DataTable> _datatables;
         #endregion
 		
         #region GETTERS AND SETTERS
         public string Title {get => _title; set => _title = value;}
         public string Description {get => _description; set => _description = value;}
-        public long Elapsed_time {get => _elapsed_time; set => _elapsed_time = value;}
+        public long Elapsed_time {get => _elapsedTime; set => _elapsedTime = value;}
         public List<DataTable> Datatable {get => _datatables; set => _datatables = value;}
         #endregion
         
